@@ -118,4 +118,24 @@ namespace Microsoft.Office.Interop.Excel
             set;
         }
     }
+
+    /// <summary>
+    /// The Excel Workbook interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000208DA-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface Workbook
+    {
+    }
+
+    /// <summary>
+    /// The Excel Application coclass interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000208D5-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface Application : _Application
+    {
+    }
 }

@@ -1,0 +1,6 @@
+namespace WELRIVEX.DALVEVIK.DAL.Entities
+{
+    public class CartEntity
+    {
+    }
+}
