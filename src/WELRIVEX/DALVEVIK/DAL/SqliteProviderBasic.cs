@@ -12,12 +12,21 @@ namespace WELRIVEX.DALVEVIK.DAL
     class SqliteProviderBasic
     {
         /// <summary>
-        /// 打开数据库文件
+        /// 打开数据库文件; 文件不存在时按 Images.sql 建库
         /// </summary>
         private static SQLiteConnection Open(string conn)
         {
+            bool isNew = !File.Exists(conn);
             SQLiteConnection connection = new SQLiteConnection("Data Source=" + conn);
             connection.Open();
+            if (isNew)
+            {
+                string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images.sql"));
+                using (SQLiteCommand cmd = new SQLiteCommand(schema, connection))
+                {
+                    cmd.ExecuteNonQuery();
+                }
+            }
             return connection;
         }
 
