@@ -3,7 +3,7 @@ using System;
 namespace WELRIVEX.DALVEVIK
 {
     /// <summary>缓存对象的接口</summary>
-    public interface Ia
+    public interface ICache
     {
         /// <summary>
         /// 获取缓存的实例
