@@ -19,7 +19,7 @@ namespace WELRIVEX.DALVEVIK
         [System.Runtime.InteropServices.DllImport("User32.dll", EntryPoint = "SetForegroundWindow")]
         private static extern bool SetForegroundWindow(IntPtr hWnd);
 
-        private const int WS_SHOWNORMAL = 1;
+        private const int SW_SHOWNORMAL = 1;
 
         #endregion
         /// <summary>
@@ -74,7 +74,7 @@ namespace WELRIVEX.DALVEVIK
         {
             System.Windows.Forms.MessageBox.Show("该应用系统已经在运行！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-            ShowWindowAsync(instance.MainWindowHandle, WS_SHOWNORMAL);
+            ShowWindowAsync(instance.MainWindowHandle, SW_SHOWNORMAL);
             SetForegroundWindow(instance.MainWindowHandle);
         }
 
