@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.Data.SQLite;
 using System.IO;
 
@@ -33,7 +32,7 @@ namespace WELRIVEX.DALVEVIK.DAL
         /// <summary>
         /// 执行查询; 读取器释放时关闭连接
         /// </summary>
-        protected static DbDataReader GetReader(string conn, string sql, params SQLiteParameter[] parameters)
+        protected static SQLiteDataReader GetReader(string conn, string sql, params SQLiteParameter[] parameters)
         {
             SQLiteConnection connection = Open(conn);
             SQLiteCommand cmd = new SQLiteCommand(sql, connection);

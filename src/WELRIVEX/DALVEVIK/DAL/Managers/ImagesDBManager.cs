@@ -1,6 +1,4 @@
-using System.Linq;
 using System.Data.SQLite;
-using System.Data.Common;
 
 using WELRIVEX.DALVEVIK.DAL.EntityCollections;
 using WELRIVEX.DALVEVIK.DAL.Entities;
@@ -21,7 +19,7 @@ namespace WELRIVEX.DALVEVIK.DAL.Managers
 
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@Images_ID", Images_ID)};
-            using (SQLiteDataReader dr = (SQLiteDataReader)GetReader(conn, strSql, parameters))
+            using (SQLiteDataReader dr = GetReader(conn, strSql, parameters))
             {
                 if (dr.Read())
                 {
@@ -100,7 +98,7 @@ namespace WELRIVEX.DALVEVIK.DAL.Managers
             string strSql = "select * from [Images] where 1 = 1 " + StrWhere;
             ImagesEntity entity = null;
             ImagesCollection collec = null;
-            using (SQLiteDataReader dr = (SQLiteDataReader)GetReader(conn, strSql))
+            using (SQLiteDataReader dr = GetReader(conn, strSql))
             {
                 if (dr.HasRows)
                 {
