@@ -47,8 +47,7 @@ namespace WELRIVEX.DALVEVIK.DAL.Managers
                     new SQLiteParameter("@Images_Time",images.Images_Time)
                                           };
 
-            int result = NonQueryInt(conn, strSql, parameters);
-            return result;
+            return NonQueryInt(conn, strSql, parameters);
         }
 
         /// <summary>
@@ -96,7 +95,6 @@ namespace WELRIVEX.DALVEVIK.DAL.Managers
         public static ImagesCollection GetList(string StrWhere)
         {
             string strSql = "select * from [Images] where 1 = 1 " + StrWhere;
-            ImagesEntity entity = null;
             ImagesCollection collec = null;
             using (SQLiteDataReader dr = GetReader(conn, strSql))
             {
@@ -105,8 +103,7 @@ namespace WELRIVEX.DALVEVIK.DAL.Managers
                     collec = new ImagesCollection();
                     while (dr.Read())
                     {
-                        entity = new ImagesEntity(dr);
-                        collec.Add(entity);
+                        collec.Add(new ImagesEntity(dr));
                     }
                 }
             }
