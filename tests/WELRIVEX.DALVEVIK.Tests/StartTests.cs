@@ -29,7 +29,7 @@ namespace WELRIVEX.DALVEVIK.Tests
             finally
             {
                 if (!program.HasExited)
-                    Process.GetProcessById(program.Id).Kill();
+                    program.Kill();
             }
         }
 
